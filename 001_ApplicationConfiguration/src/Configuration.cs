@@ -25,7 +25,8 @@ namespace ApplicationConfiguration
         {
             // GetCallingAssembly is the assembly whose code called this constructor, so the file
             // is looked up beside that assembly, not beside this library.
-            string codebase = Assembly.GetCallingAssembly().GetName().CodeBase;
+            // CodeBase is a file:// URI; LocalPath turns it into the plain path.
+            string codebase = new Uri(Assembly.GetCallingAssembly().GetName().CodeBase).LocalPath;
             FileInfo applicationInfo = new FileInfo(codebase);
  
             // For a CodeBase ending "App.exe" this gives "App", so the file read is

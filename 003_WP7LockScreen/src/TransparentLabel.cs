@@ -34,7 +34,7 @@ public class TransparentLabel : TransparentControlBase
             {
                 case ContentAlignment.TopCenter:
                     format.Alignment = StringAlignment.Center;
-                    format.LineAlignment = StringAlignment.Center;
+                    format.LineAlignment = StringAlignment.Near;
                     break;
                 case ContentAlignment.TopLeft:
                     format.Alignment = StringAlignment.Near;
@@ -42,7 +42,7 @@ public class TransparentLabel : TransparentControlBase
                     break;
                 case ContentAlignment.TopRight:
                     format.Alignment = StringAlignment.Far;
-                    format.LineAlignment = StringAlignment.Far;
+                    format.LineAlignment = StringAlignment.Near;
                     break;
             }
         }

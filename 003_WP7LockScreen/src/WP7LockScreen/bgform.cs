@@ -10,6 +10,7 @@ namespace WP7LockScreen {
         public bgform() : base()
         {
             InitializeComponent();
+            lw.Hidden += lw_Hidden;
             // capture backgrounds.
             bgbuff  = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
             // The screen is copied while this form is still hidden, so the bitmap holds whatever

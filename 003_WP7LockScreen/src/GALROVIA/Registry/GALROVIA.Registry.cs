@@ -309,9 +309,9 @@ namespace GALROVIA.Registry
 				for(int i=0; i<rsk.Length; i++)
 				{
 					k = rsk[i];
-					// Path.Combine joins with a backslash, so "Software" and "Foo" become
+					// Joined with a backslash, so "Software" and "Foo" become
 					// "Software\Foo". The results stay relative to the root.
-					sk = System.IO.Path.Combine(key , k);
+					sk = key + "\\" + k;
 					sbk.Add(sk);
 				}
 			}
