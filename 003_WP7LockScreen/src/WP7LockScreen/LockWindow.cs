@@ -63,10 +63,10 @@ namespace WP7LockScreen {
             if (dragStartY - Control.MousePosition.Y <= this.Height / 3)
                 return;
             HideME();
+            // When nothing listens, as for the window that Program.Main runs, closing it exits.
             if (Hidden != null)
                 Hidden(this);
             else
-                // Nothing listens, as for the window Program.Main runs: closing it exits.
                 this.Close();
         }
     }
