@@ -33,6 +33,10 @@ public class LibraryTests
 
             File.WriteAllText(file, "<configuration><appSettings><add key=\"Owner\" value=\"me\" /><add key=\"Owner\" value=\"you\" /></appSettings></configuration>");
             Assert.Throws<ArgumentException>(() => new Configuration());
+
+            // The add elements of other sections are not settings.
+            File.WriteAllText(file, "<configuration><connectionStrings><add name=\"Db\" connectionString=\"x\" /></connectionStrings><appSettings><add key=\"Owner\" value=\"me\" /></appSettings></configuration>");
+            Assert.Equal("me", new Configuration().AppSettings["Owner"]);
         }
         finally
         {
@@ -51,6 +55,8 @@ public class LibraryTests
             IO.CreateKey(IO.RegistryRoots.HKCU, key, "sub1");
             Assert.Equal(new object[] { key + "\\sub1" }, IO.GetSubKeys(IO.RegistryRoots.HKCU, key).ToArray());
 
+            Assert.True(IO.IsKeyExists("HKEY_CURRENT_USER\\" + key + "\\sub1"));
+            Assert.False(IO.IsKeyExists("HKEY_CURRENT_USER\\" + key + "\\missing"));
             Assert.Throws<Exception>(() => IO.CreateKey(IO.RegistryRoots.HKCU, key + "\\missing", "sub"));
             Assert.Throws<Exception>(() => IO.GetSubKeys(IO.RegistryRoots.HKCU, key + "\\missing"));
         }

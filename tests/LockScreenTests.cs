@@ -73,7 +73,8 @@ public class LockScreenTests
             LockWindow lw = Application.OpenForms.OfType<LockWindow>().Single();
             Bitmap copied = (Bitmap)background.Controls.OfType<PictureBox>().Single().Image;
             Assert.True(background.Visible && lw.Visible);
-            Assert.Equal(255, copied.GetPixel(10, 10).A);
+            Assert.Equal(Screen.PrimaryScreen.Bounds.Size, copied.Size);
+            Assert.Equal(255, copied.GetPixel(copied.Width - 1, copied.Height - 1).A);
 
             DragUp(lw.Controls.OfType<TransparentLabel>().Single(), lw.Height / 2);
             Assert.False(lw.Visible);
@@ -83,24 +84,29 @@ public class LockScreenTests
         }
     }
 
+    // The label on the lock window, which hands it a background, and on a plain form.
     [Fact]
     public void TopRightLabelDrawsItsTextAtTheTop()
     {
         using (LockWindow lw = new LockWindow())
+        using (Form plain = new Form { BackColor = Color.Black })
         {
-            TransparentLabel label = new TransparentLabel();
-            label.Size = new Size(100, 100);
-            label.ForeColor = Color.White;
-            label.TextAlign = ContentAlignment.TopRight;
-            label.Text = "X";
-            lw.Controls.Add(label);
-            Bitmap drawn = new Bitmap(100, 100);
-            label.DrawToBitmap(drawn, new Rectangle(0, 0, 100, 100));
+            foreach (Form parent in new Form[] { lw, plain })
+            {
+                TransparentLabel label = new TransparentLabel();
+                label.Size = new Size(100, 100);
+                label.ForeColor = Color.White;
+                label.TextAlign = ContentAlignment.TopRight;
+                label.Text = "X";
+                parent.Controls.Add(label);
+                Bitmap drawn = new Bitmap(100, 100);
+                label.DrawToBitmap(drawn, new Rectangle(0, 0, 100, 100));
 
-            Func<int, int, bool> textIn = (top, bottom) =>
-                Enumerable.Range(top, bottom - top).Any(y => Enumerable.Range(0, 100).Any(x => drawn.GetPixel(x, y).R > 128));
-            Assert.True(textIn(0, 50), "no text in the top half");
-            Assert.False(textIn(50, 100), "text in the bottom half");
+                Func<int, int, bool> textIn = (top, bottom) =>
+                    Enumerable.Range(top, bottom - top).Any(y => Enumerable.Range(0, 100).Any(x => drawn.GetPixel(x, y).R > 128));
+                Assert.True(textIn(0, 50), "no text in the top half on " + parent.GetType().Name);
+                Assert.False(textIn(50, 100), "text in the bottom half on " + parent.GetType().Name);
+            }
         }
     }
 }

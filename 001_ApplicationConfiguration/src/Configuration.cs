@@ -49,13 +49,13 @@ namespace ApplicationConfiguration
             xmldoc.Load(_appconfigfile);
  
             //Reads the file.
-            XmlNodeList nodelist = xmldoc.SelectNodes("//add");
+            XmlNodeList nodelist = xmldoc.SelectNodes("//appSettings/add");
             if (nodelist != null)
             {
                 foreach (XmlNode data in nodelist)
                 {
-                    // Every "add" element anywhere in the file is read, not only those under
-                    // appSettings; an element lacking key or value throws here.
+                    // Only the "add" elements under appSettings are read; one lacking key or value
+                    // throws here.
                     string key = data.Attributes["key"].Value.ToString();
                     string value = data.Attributes["value"].Value.ToString();
  

@@ -25,9 +25,7 @@ using System.Reflection;
         /// </summary>
         public Bitmap GetBitmapByChars(string character)
         {
-            // Fallback for unmatched input. It is a new object on every call, owned by the caller,
-            // unlike the resource bitmaps.
-            Bitmap img = new Bitmap(1,1);
+            Bitmap img;
 
             // ToLower uses the current culture. "●" has no case form, so it passes through
             // unchanged and matches only itself.
@@ -115,6 +113,11 @@ using System.Reflection;
                 case "●":
                     img = appres.Resource1.letter_dot;
                     break;
+                // Fallback for unmatched input. It is a new object on every call, owned by the
+                // caller, unlike the resource bitmaps.
+                default:
+                    img = new Bitmap(1,1);
+                    break;
             }
 
             return img;
@@ -181,6 +184,12 @@ using System.Reflection;
         public Bitmap LetterJ
         {
             get { return appres.Resource1.letter_j; }
+        }
+
+        
+        public Bitmap LetterK
+        {
+            get { return appres.Resource1.letter_k; }
         }
 
         

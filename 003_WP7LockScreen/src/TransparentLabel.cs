@@ -63,7 +63,12 @@ public class TransparentLabel : TransparentControlBase
                     g.Clear(BackColor);
                     g.FillRectangle(b, base.ClientRectangle);
                 }
+                using (SolidBrush b = new SolidBrush(this.ForeColor))
+                {
+                    g.DrawString(this.Text, this.Font, b, base.ClientRectangle, format);
+                }
             }
+            e.Graphics.DrawImage(off_screen, 0, 0);
         }
         else // draw normally!
         {
@@ -84,6 +89,11 @@ public class TransparentLabel : TransparentControlBase
         if (this.Size != _lastSize)
         {
             // recreate offscreen bitmap
+            if (offScreenDC != null)
+            {
+                offScreenDC.Dispose();
+                offScreenBmp.Dispose();
+            }
             offScreenBmp = new Bitmap(this.Width, this.Height);
             offScreenDC = Graphics.FromImage(offScreenBmp);
             _lastSize = this.Size;

@@ -10,6 +10,10 @@ namespace WP7LockScreen {
             {
                 components.Dispose();
             }
+            if (disposing && (bgbuff != null))
+            {
+                bgbuff.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -12,7 +12,7 @@ namespace WP7LockScreen {
             InitializeComponent();
             lw.Hidden += lw_Hidden;
             // capture backgrounds.
-            bgbuff  = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
+            bgbuff  = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
             // The screen is copied while this form is still hidden, so the bitmap holds whatever
             // was showing before the lock screen appeared.
             using (Graphics g = Graphics.FromImage(bgbuff))

@@ -130,11 +130,13 @@ namespace GALROVIA.Registry
 		{
 			bool exists = false;
 			
-			// Opens the key writable only to test it, so a key that exists without write access
-			// reads as absent.
-			if(OpenKey(KeyRoot , subkey) != null)
+			// Opened read-only, so a key that exists without write access still counts.
+			RegistryKey r = GetRoot(KeyRoot).OpenSubKey(subkey);
+
+			if(r != null)
 			{
 				exists = true;
+				r.Close();
 			}
 			else
 			{
@@ -148,16 +150,21 @@ namespace GALROVIA.Registry
 		{
 			bool exists = false;
 
-			// Only the root part before the first backslash is checked. For example
-			// "HKEY_LOCAL_MACHINE\Software\X" tests "HKEY_LOCAL_MACHINE". A key with no backslash
-			// makes IndexOf return -1, and Substring then throws.
+			// The root part before the first backslash picks the root, and the rest is opened
+			// under it. A key with no backslash makes IndexOf return -1, and Substring then throws.
 			string subkey = key.Substring(0 , key.IndexOf("\\" , 0 ));
 
 			RegistryKey temp = GetRoot(subkey);
 
 			if(temp != null)
 			{
+				temp = temp.OpenSubKey(key.Substring(subkey.Length + 1));
+			}
+
+			if(temp != null)
+			{
 				exists = true;
+				temp.Close();
 			}
 			else
 			{
@@ -245,7 +252,9 @@ namespace GALROVIA.Registry
 			if(r != null)
 			{
 				// CreateSubKey opens the subkey if it already exists, otherwise it creates it.
-				r = r.CreateSubKey(new_key);
+				RegistryKey parent = r;
+				r = parent.CreateSubKey(new_key);
+				parent.Close();
 			}
 			else
 			{
@@ -272,6 +281,7 @@ namespace GALROVIA.Registry
 				{
 					// Passing false means a missing value is ignored instead of throwing.
 					r.DeleteValue(name , false);
+					r.Close();
 				}
 				catch(Exception e)
 				{
@@ -305,6 +315,7 @@ namespace GALROVIA.Registry
 				string k,sk;
 
 				string[] rsk = r.GetSubKeyNames();
+				r.Close();
 
 				for(int i=0; i<rsk.Length; i++)
 				{
