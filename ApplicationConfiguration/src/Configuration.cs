@@ -33,7 +33,7 @@ namespace ApplicationConfiguration
             // "App.exe.config" even when the caller is a DLL.
             _applicationname = Path.GetFileNameWithoutExtension(codebase);
             _appconfigfile = Path.Combine(
-                applicationInfo.DirectoryName.ToString(),
+                applicationInfo.DirectoryName,
                 _applicationname + ".exe.config"
             );
  
@@ -56,8 +56,8 @@ namespace ApplicationConfiguration
                 {
                     // Only the "add" elements under appSettings are read; one lacking key or value
                     // throws here.
-                    string key = data.Attributes["key"].Value.ToString();
-                    string value = data.Attributes["value"].Value.ToString();
+                    string key = data.Attributes["key"].Value;
+                    string value = data.Attributes["value"].Value;
  
                     // Add throws on a repeated key, so a duplicate key stops construction.
                     _appSettings.Add(key, value);

@@ -77,7 +77,7 @@ namespace GALROVIA.Registry
 		/// <returns></returns>
 		public static RegistryKey OpenKey(RegistryRoots KeyRoot , string subkey)
 		{
-			RegistryKey r = GetRoot(KeyRoot);;
+			RegistryKey r = GetRoot(KeyRoot);
 
 			try
 			{
@@ -244,7 +244,7 @@ namespace GALROVIA.Registry
 		/// <returns></returns>
 		public static RegistryKey CreateKey(RegistryRoots KeyRoot , string sub_key , string new_key)
 		{
-			RegistryKey r = GetRoot(KeyRoot);;
+			RegistryKey r = GetRoot(KeyRoot);
 
 			// Opened writable so that CreateSubKey can add under it.
 			r = r.OpenSubKey(sub_key , true);
@@ -271,7 +271,7 @@ namespace GALROVIA.Registry
 		/// <param name="name">String - Name of the Value to delete</param>
 		public static void DeleteValue(RegistryRoots KeyRoot , string sub_key , string name)
 		{
-			RegistryKey r = GetRoot(KeyRoot);;
+			RegistryKey r = GetRoot(KeyRoot);
 
 			r = r.OpenSubKey(sub_key , true);
 
