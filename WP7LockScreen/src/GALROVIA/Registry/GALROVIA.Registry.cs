@@ -152,19 +152,19 @@ namespace GALROVIA.Registry
 
 			// The root part before the first backslash picks the root, and the rest is opened
 			// under it. A key with no backslash makes IndexOf return -1, and Substring then throws.
-			string subkey = key.Substring(0 , key.IndexOf("\\" , 0 ));
+			string rootName = key.Substring(0 , key.IndexOf("\\" , 0 ));
 
-			RegistryKey temp = GetRoot(subkey);
+			RegistryKey r = GetRoot(rootName);
 
-			if(temp != null)
+			if(r != null)
 			{
-				temp = temp.OpenSubKey(key.Substring(subkey.Length + 1));
+				r = r.OpenSubKey(key.Substring(rootName.Length + 1));
 			}
 
-			if(temp != null)
+			if(r != null)
 			{
 				exists = true;
-				temp.Close();
+				r.Close();
 			}
 			else
 			{
