@@ -12,8 +12,8 @@ public class TransparentControlBase : Control
 
     protected override void OnPaintBackground(PaintEventArgs e)
     {
-        IControlBackground obj = Parent as IControlBackground;
-        if (obj == null)
+        IControlBackground background = Parent as IControlBackground;
+        if (background == null)
         {
             base.OnPaintBackground(e);
         }
@@ -22,7 +22,7 @@ public class TransparentControlBase : Control
             HasBackground = true;
             // Copies the part of the parent's image that lies at this control's Bounds, so the
             // image lines up with what surrounds the control.
-            e.Graphics.DrawImage(obj.BackgroundImage, 0, 0, base.Bounds, GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(background.BackgroundImage, 0, 0, base.Bounds, GraphicsUnit.Pixel);
         }
     }
 

@@ -98,15 +98,15 @@ public class TransparentLabel : TransparentControlBase
             offScreenDC = Graphics.FromImage(offScreenBmp);
             _lastSize = this.Size;
         }
-        IControlBackground obj = Parent as IControlBackground;
-        if (obj == null)
+        IControlBackground background = Parent as IControlBackground;
+        if (background == null)
         {
             base.OnPaintBackground(e);
         }
         else
         {
             HasBackground = true;
-            offScreenDC.DrawImage(obj.BackgroundImage, 0, 0, base.Bounds, GraphicsUnit.Pixel);
+            offScreenDC.DrawImage(background.BackgroundImage, 0, 0, base.Bounds, GraphicsUnit.Pixel);
 
         }
     }
