@@ -99,13 +99,13 @@ public class LockScreenTests
                 label.TextAlign = ContentAlignment.TopRight;
                 label.Text = "X";
                 parent.Controls.Add(label);
-                Bitmap drawn = new Bitmap(100, 100);
-                label.DrawToBitmap(drawn, new Rectangle(0, 0, 100, 100));
+                Bitmap drawn = new Bitmap(label.Width, label.Height);
+                label.DrawToBitmap(drawn, label.ClientRectangle);
 
                 Func<int, int, bool> textIn = (top, bottom) =>
-                    Enumerable.Range(top, bottom - top).Any(y => Enumerable.Range(0, 100).Any(x => drawn.GetPixel(x, y).R > 128));
-                Assert.True(textIn(0, 50), "no text in the top half on " + parent.GetType().Name);
-                Assert.False(textIn(50, 100), "text in the bottom half on " + parent.GetType().Name);
+                    Enumerable.Range(top, bottom - top).Any(y => Enumerable.Range(0, label.Width).Any(x => drawn.GetPixel(x, y).R > 128));
+                Assert.True(textIn(0, label.Height / 2), "no text in the top half on " + parent.GetType().Name);
+                Assert.False(textIn(label.Height / 2, label.Height), "text in the bottom half on " + parent.GetType().Name);
             }
         }
     }
